@@ -422,7 +422,7 @@ public static class MB
     /// </summary>
     public const string AntSpawn = "event:/SFX/UNITS/UNIQUE/Ant/AntSpawn";
     public const string AntDeath = "event:/SFX/UNITS/UNIQUE/Ant/AntDeath";
-    public const string SandSpiderSpawn = "event:/SFX/UNITS/UNIQUE/SandSpider/SandSpiderDeath";
+    public const string SandSpiderSpawn = "event:/SFX/UNITS/UNIQUE/SandSpider/SandSpiderSpawn";
     public const string SandSpiderDeath = "event:/SFX/UNITS/UNIQUE/SandSpider/SandSpiderDeath";
     #endregion // ANT
 

@@ -56,5 +56,9 @@ public class MBTests
         Assert.All(new[] { MB.ChickenSpawn, MB.ChickenIdle, MB.ChickenDeath, MB.ChickenAttack },
             path => Assert.StartsWith("event:/SFX/UNITS/Chi\u0441ken/", path, StringComparison.Ordinal));
         Assert.Equal("event:/SFX/Ui/Click", MB.ClickOriginal);
+
+        // A unit's spawn and death events are named after their members.
+        Assert.All(paths.Where(field => field.Name.EndsWith("Spawn", StringComparison.Ordinal) || field.Name.EndsWith("Death", StringComparison.Ordinal)),
+            field => Assert.EndsWith("/" + field.Name, (string)field.GetRawConstantValue(), StringComparison.Ordinal));
     }
 }
